@@ -1,0 +1,79 @@
+// The example host's scenes: each builds its objects as the scene file would, with their names,
+// tags, places and sizes, and the inspector fields filled (art and sound are blank placeholders).
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+
+public static class Scenes
+{
+	/// <summary>The build list; the race level "Level-01" is every index that has no scene of its own.</summary>
+	static readonly Dictionary<string, int> buildList = new Dictionary<string, int>
+	{
+		{ "menu", 0 }, { "showroom", 1 }, { "select", 2 }, { "select1", 3 }, { "garage", 4 }, { "garage1", 5 },
+		{ "Level-01", 6 }, { "customizer", 34 }, { "reset", 35 },
+	};
+
+	public static int IndexOf(string name)
+	{
+		int index;
+		if (!buildList.TryGetValue(name, out index)) throw new ArgumentException("no scene named " + name + "; scenes: " + string.Join(", ", buildList.Keys));
+		return index;
+	}
+
+	public static void Build(int index)
+	{
+		switch (index)
+		{
+			case 1: Showroom(); break;
+		}
+	}
+
+	static GameObject Make(string name, float x, float y, float z, float width = 1, float height = 1, float depth = 1)
+	{
+		GameObject made = new GameObject(name);
+		made.transform.position = new Vector3(x, y, z);
+		made.transform.localScale = new Vector3(width, height, depth);
+		return made;
+	}
+
+	static Renderer Paint(GameObject target, string material)
+	{
+		Renderer renderer = target.AddComponent<Renderer>();
+		renderer.material = new Material(material);
+		return renderer;
+	}
+
+	static void Showroom()
+	{
+		string[] stats = { "TopSpeed", "Acceleration", "Handling", "STRENGTH", "WEIGHT", "NITRO" };
+		for (int i = 0; i < stats.Length; i++)
+		{
+			Make("Cube_" + stats[i], 3, 2 - 0.4f * i, 0, 1, 0.2f, 0.2f).AddComponent<CarParameters>().obj = 0;
+			GameObject text = Make("Text_" + stats[i] + "value", 2, 2 - 0.4f * i, 0);
+			text.AddComponent<TextMesh>();
+			text.AddComponent<CarParameters>().obj = 1;
+		}
+		Make("Turntable", 0, 0, 0, 4, 0.2f, 4).AddComponent<ObjRotate>();
+		GameObject showCar = Make("ShowCar", 0, 0.6f, 0, 2, 1, 4);
+		Paint(showCar, "CarBody");
+		CarPaint paint = showCar.AddComponent<CarPaint>();
+		paint.paintA = new Texture2D("paintA");
+		paint.paintB = new Texture2D("paintB");
+		paint.paintC = new Texture2D("paintC");
+		Transform[] cars = new Transform[8];
+		for (int i = 0; i < cars.Length; i++)
+		{
+			cars[i] = Engine.Asset(Make("Car" + i, 0, 0, 0, 2, 1, 4)).transform;
+			Paint(cars[i].gameObject, "Car" + i + "Body");
+		}
+		Exhibition exhibition = Make("DisplaySpot", -5, 0.6f, 0).AddComponent<Exhibition>();
+		exhibition.car00 = cars[0];
+		exhibition.car01 = cars[1];
+		exhibition.car02 = cars[2];
+		exhibition.car03 = cars[3];
+		exhibition.car04 = cars[4];
+		exhibition.car05 = cars[5];
+		exhibition.car06 = cars[6];
+		exhibition.car07 = cars[7];
+	}
+}
