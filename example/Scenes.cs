@@ -24,7 +24,12 @@ public static class Scenes
 	{
 		switch (index)
 		{
+			case 0: break;
 			case 1: Showroom(); break;
+			case 2: Select<CharacterSelect>(); break;
+			case 3: Select<CharacterSelect1>(); break;
+			case 4: case 5: case 34: case 35: break;
+			default: Race(); break;
 		}
 	}
 
@@ -75,5 +80,32 @@ public static class Scenes
 		exhibition.car05 = cars[5];
 		exhibition.car06 = cars[6];
 		exhibition.car07 = cars[7];
+	}
+
+	/// <summary>
+	/// The camera looks along z at eighteen pictures in three rows of six: PlayerN's centre is at
+	/// screen point 105 + 150 × ((N - 1) % 6), 120 + 200 × ((N - 1) / 6).
+	/// </summary>
+	static void Select<T>() where T : MonoBehaviour, new()
+	{
+		GameObject camera = Make("Main Camera", 0, 0, -10);
+		camera.tag = "MainCamera";
+		camera.AddComponent<Camera>();
+		for (int n = 1; n <= 18; n++)
+			Make("Player" + n, -3.75f + 1.5f * ((n - 1) % 6), 2 - 2 * ((n - 1) / 6), 0, 1.2f, 1.6f, 0.1f).AddComponent<Collider>();
+		Make("CharacterSelect", 0, 0, 0).AddComponent<T>();
+	}
+
+	/// <summary>"Level-01": the eighteen characters at the start, each with its camera behind it.</summary>
+	static void Race()
+	{
+		for (int n = 1; n <= 18; n++)
+		{
+			Make("Player" + n, 0, 0.5f, 0, 2, 1, 4);
+			GameObject camera = Make("Camera" + n, 0, 3, -8);
+			camera.tag = "MainCamera";
+			camera.AddComponent<Camera>();
+		}
+		Make("CharacterSpawner", 0, 0, 0).AddComponent<CharacterSpawner>();
 	}
 }

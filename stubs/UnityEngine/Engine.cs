@@ -51,7 +51,7 @@ namespace UnityEngine
 
 		static void Awake()
 		{
-			foreach (MonoBehaviour script in Scripts().Where(s => !s.awoken))
+			foreach (MonoBehaviour script in Scripts().Where(s => !s.awoken && s.gameObject.active))
 			{
 				script.awoken = true;
 				script.Send("Awake");
