@@ -96,16 +96,27 @@ public static class Scenes
 		Make("CharacterSelect", 0, 0, 0).AddComponent<T>();
 	}
 
-	/// <summary>"Level-01": the eighteen characters at the start, each with its camera behind it.</summary>
+	/// <summary>
+	/// "Level-01": the eighteen cars at the start, heading along z, each with its camera behind it,
+	/// and an obstacle across the straight ahead.
+	/// </summary>
 	static void Race()
 	{
 		for (int n = 1; n <= 18; n++)
 		{
-			Make("Player" + n, 0, 0.5f, 0, 2, 1, 4);
+			GameObject car = Make("Player" + n, 0, 0.5f, 0, 2, 1, 4);
+			car.AddComponent<DriftScore>();
+			car.AddComponent<CarControl>();
+			car.AddComponent<CarSound>();
+			car.AddComponent<check_Collider>();
+			car.AddComponent<Collider>();
 			GameObject camera = Make("Camera" + n, 0, 3, -8);
 			camera.tag = "MainCamera";
 			camera.AddComponent<Camera>();
 		}
+		GameObject obstacle = Make("Obstacle", 0, 0.5f, 30, 30, 2, 2);
+		obstacle.tag = "obstacle";
+		obstacle.AddComponent<Collider>().isTrigger = true;
 		Make("CharacterSpawner", 0, 0, 0).AddComponent<CharacterSpawner>();
 	}
 }
