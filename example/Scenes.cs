@@ -2,6 +2,7 @@
 // tags, places and sizes, and the inspector fields filled (art and sound are blank placeholders).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
 
 public static class Scenes
@@ -28,7 +29,10 @@ public static class Scenes
 			case 1: Showroom(); break;
 			case 2: Select<CharacterSelect>(); break;
 			case 3: Select<CharacterSelect1>(); break;
-			case 4: case 5: case 34: case 35: break;
+			case 4: Garage<change_Car>(); break;
+			case 5: Garage<change_Car1>(); break;
+			case 34: Customizer(); break;
+			case 35: break;
 			default: Race(); break;
 		}
 	}
@@ -46,6 +50,18 @@ public static class Scenes
 		Renderer renderer = target.AddComponent<Renderer>();
 		renderer.material = new Material(material);
 		return renderer;
+	}
+
+	static Texture[] Placeholders(string name, int count)
+	{
+		return Enumerable.Range(1, count).Select(i => (Texture)new Texture2D(name + i)).ToArray();
+	}
+
+	/// <summary>Fills a script's inspector fields by name, as a scene file does.</summary>
+	static void Fill(Component target, params (string field, object value)[] fields)
+	{
+		foreach (var (field, value) in fields)
+			target.GetType().GetField(field).SetValue(target, value);
 	}
 
 	static void Showroom()
@@ -118,5 +134,34 @@ public static class Scenes
 		obstacle.tag = "obstacle";
 		obstacle.AddComponent<Collider>().isTrigger = true;
 		Make("CharacterSpawner", 0, 0, 0).AddComponent<CharacterSpawner>();
+	}
+
+	/// <summary>The car's body, glass and wheels render with the three materials the screen is given.</summary>
+	static void Garage<T>() where T : MonoBehaviour, new()
+	{
+		Color[] colours =
+		{
+			new Color(1, 0, 0), new Color(0, 1, 0), new Color(0, 0, 1), new Color(1, 1, 0), new Color(0, 1, 1), new Color(1, 0, 1),
+			new Color(1, 1, 1), new Color(0, 0, 0), new Color(0.5f, 0.5f, 0.5f), new Color(1, 0.5f, 0), new Color(0.5f, 0, 0.5f), new Color(1, 0.75f, 0.8f),
+		};
+		string[] styles = new[] { "board", "button1", "group_box", "exit_button" }
+			.Concat(Enumerable.Range(1, 12).Select(i => "color" + i)).Concat(Enumerable.Range(1, 12).Select(i => "Wheel" + i)).ToArray();
+		Fill(Make("Garage", 0, 0, 0).AddComponent<T>(),
+			("body_Material", Paint(Make("Body", 0, 0.8f, 0, 2, 0.8f, 4), "Body").material),
+			("glass_Material", Paint(Make("Glass", 0, 1.4f, -0.2f, 1.8f, 0.5f, 2), "Glass").material),
+			("wheel_Material", Paint(Make("Wheels", 0, 0.4f, 0, 2.2f, 0.8f, 3), "Wheels").material),
+			("menuSkin", new GUISkin { name = "menuSkin", customStyles = styles.Select(n => new GUIStyle { name = n }).ToArray() }),
+			("color", colours),
+			("wheels", Placeholders("wheel", 12)));
+	}
+
+	static void Customizer()
+	{
+		Customizer01 screen = Make("Customizer", 0, 0, 0).AddComponent<Customizer01>();
+		screen.s1 = new GUISkin { name = "s1" };
+		screen.bodymat = Paint(Make("Body", 0, 0.8f, 0, 2, 0.8f, 4), "Body").material;
+		screen.wheelmat = Paint(Make("Wheels", 0, 0.4f, 0, 2.2f, 0.8f, 3), "Wheels").material;
+		screen.colors = Placeholders("color", 10);
+		screen.wheels = Placeholders("wheel", 7);
 	}
 }
