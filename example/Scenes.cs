@@ -25,14 +25,14 @@ public static class Scenes
 	{
 		switch (index)
 		{
-			case 0: break;
+			case 0: Menu(); break;
 			case 1: Showroom(); break;
 			case 2: Select<CharacterSelect>(); break;
 			case 3: Select<CharacterSelect1>(); break;
 			case 4: Garage<change_Car>(); break;
 			case 5: Garage<change_Car1>(); break;
 			case 34: Customizer(); break;
-			case 35: break;
+			case 35: Make("DeleteAllPrefs", 0, 0, 0).AddComponent<DeleteAllPrefs>(); break;
 			default: Race(); break;
 		}
 	}
@@ -50,6 +50,13 @@ public static class Scenes
 		Renderer renderer = target.AddComponent<Renderer>();
 		renderer.material = new Material(material);
 		return renderer;
+	}
+
+	static void MainCamera(string name, float x, float y, float z)
+	{
+		GameObject camera = Make(name, x, y, z);
+		camera.tag = "MainCamera";
+		camera.AddComponent<Camera>();
 	}
 
 	static Texture[] Placeholders(string name, int count)
@@ -104,9 +111,7 @@ public static class Scenes
 	/// </summary>
 	static void Select<T>() where T : MonoBehaviour, new()
 	{
-		GameObject camera = Make("Main Camera", 0, 0, -10);
-		camera.tag = "MainCamera";
-		camera.AddComponent<Camera>();
+		MainCamera("Main Camera", 0, 0, -10);
 		for (int n = 1; n <= 18; n++)
 			Make("Player" + n, -3.75f + 1.5f * ((n - 1) % 6), 2 - 2 * ((n - 1) / 6), 0, 1.2f, 1.6f, 0.1f).AddComponent<Collider>();
 		Make("CharacterSelect", 0, 0, 0).AddComponent<T>();
@@ -126,14 +131,39 @@ public static class Scenes
 			car.AddComponent<CarSound>();
 			car.AddComponent<check_Collider>();
 			car.AddComponent<Collider>();
-			GameObject camera = Make("Camera" + n, 0, 3, -8);
-			camera.tag = "MainCamera";
-			camera.AddComponent<Camera>();
+			car.AddComponent<AudioSource>().clip = new AudioClip("motor");
+			MainCamera("Camera" + n, 0, 3, -8);
 		}
 		GameObject obstacle = Make("Obstacle", 0, 0.5f, 30, 30, 2, 2);
 		obstacle.tag = "obstacle";
 		obstacle.AddComponent<Collider>().isTrigger = true;
 		Make("CharacterSpawner", 0, 0, 0).AddComponent<CharacterSpawner>();
+		Make("Leaderboard", 0, 0, 0).AddComponent<startSceneonGame>().customSkin = new GUISkin { name = "leaderboardSkin" };
+		GameObject music = Make("Music", 0, 0, 0);
+		music.AddComponent<AudioSource>().clip = new AudioClip("arkases");
+		restart buttons = music.AddComponent<restart>();
+		buttons.restartstyle = new GUIStyle { name = "restartstyle" };
+		buttons.soundStyle = new GUIStyle { name = "soundStyle" };
+		buttons.sound = new Texture2D("sound");
+		buttons.soundmute = new Texture2D("soundmute");
+		buttons.arkases = new AudioClip("arkases");
+		buttons.motor = new AudioClip("motor");
+		// In the camera's view at screen point 880, 300.
+		Make("RestartButton", 4, 3.2f, 0, 0.8f, 0.8f, 0.1f).AddComponent<RestartButton>().gameObject.AddComponent<Collider>();
+	}
+
+	/// <summary>
+	/// The leaderboard's large button, the "Level 1" button, and the three social icons in the
+	/// camera's view at screen points 700, 580 (Twitter), 800, 580 (ASK) and 900, 580 (instgram).
+	/// </summary>
+	static void Menu()
+	{
+		MainCamera("Main Camera", 0, 0, -10);
+		Make("Leaderboard", 0, 0, 0).AddComponent<startScene>().customSkin = new GUISkin { name = "leaderboardSkin" };
+		Make("LevelLoadButton", 0, 0, 0).AddComponent<LevelLoadButton>();
+		Make("Twitter", 2.2f, -2.6f, 0, 0.8f, 0.8f, 0.1f).AddComponent<Twitter>().gameObject.AddComponent<Collider>();
+		Make("ASK", 3.2f, -2.6f, 0, 0.8f, 0.8f, 0.1f).AddComponent<ASK>().gameObject.AddComponent<Collider>();
+		Make("instgram", 4.2f, -2.6f, 0, 0.8f, 0.8f, 0.1f).AddComponent<instgram>().gameObject.AddComponent<Collider>();
 	}
 
 	/// <summary>The car's body, glass and wheels render with the three materials the screen is given.</summary>

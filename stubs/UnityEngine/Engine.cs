@@ -38,6 +38,7 @@ namespace UnityEngine
 		{
 			scene = new List<GameObject>();
 			touching.Clear();
+			GUI.drawn.Clear();
 			pending = null;
 			Application.loadedLevel = index;
 			build(index);

@@ -71,7 +71,7 @@ namespace UnityEngine
 			Vector3 a = matrix.MultiplyPoint(new Vector3(position.x, position.y, 0));
 			Vector3 b = matrix.MultiplyPoint(new Vector3(position.x + position.width, position.y + position.height, 0));
 			Rect placed = new Rect(a.x, a.y, b.x - a.x, b.y - a.y);
-			drawn.Add(new Drawn { kind = kind, rect = placed, text = text, style = style == null ? "" : style.name });
+			drawn.Add(new Drawn { kind = kind, rect = placed, text = text, style = style == null ? "" : style.normal.background == null ? style.name : style.name + "(" + style.normal.background.name + ")" });
 			return placed;
 		}
 
