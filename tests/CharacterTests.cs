@@ -3,27 +3,17 @@ using Xunit;
 
 public class CharacterTests : Scene
 {
-	[Fact]
-	public void AChoiceInSelectReachesTheLevelWithThatCharacterAlone()
+	[Theory]
+	[InlineData("select", "click 405 120", 3, 28)]
+	[InlineData("select1", "click 255 520", 14, 7)]
+	public void AChoiceReachesTheLevelItLoadsWithThatCharacterAlone(string scene, string click, int character, int level)
 	{
-		Host.Start("select");
-		string printed = Printed(() => Host.Run("click 405 120"));
-		Assert.Contains("Character 3 SELECTED", printed);
-		Assert.Equal(3, PlayerPrefs.GetInt("selectedPlayer"));
-		Assert.Equal(28, Application.loadedLevel);
-		Assert.Equal(new[] { "Player3" }, Active("Player"));
-		Assert.Equal(new[] { "Camera3" }, Active("Camera"));
-	}
-
-	[Fact]
-	public void AChoiceInSelect1ReachesTheLevelWithThatCharacterAlone()
-	{
-		Host.Start("select1");
-		Host.Run("click 255 520");
-		Assert.Equal(14, PlayerPrefs.GetInt("selectedPlayer"));
-		Assert.Equal(7, Application.loadedLevel);
-		Assert.Equal(new[] { "Player14" }, Active("Player"));
-		Assert.Equal(new[] { "Camera14" }, Active("Camera"));
+		Host.Start(scene);
+		Assert.Contains("Character " + character + " SELECTED", Printed(() => Host.Run(click)));
+		Assert.Equal(character, PlayerPrefs.GetInt("selectedPlayer"));
+		Assert.Equal(level, Application.loadedLevel);
+		Assert.Equal(new[] { "Player" + character }, Active("Player"));
+		Assert.Equal(new[] { "Camera" + character }, Active("Camera"));
 	}
 
 	[Fact]
