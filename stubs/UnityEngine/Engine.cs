@@ -45,9 +45,15 @@ namespace UnityEngine
 			Awake();
 		}
 
+		/// <summary>The components of that type on the scene's active objects.</summary>
+		internal static List<T> Active<T>()
+		{
+			return scene.Where(g => g.active).SelectMany(g => g.components.OfType<T>()).ToList();
+		}
+
 		static List<MonoBehaviour> Scripts()
 		{
-			return scene.Where(g => g.active).SelectMany(g => g.components.OfType<MonoBehaviour>()).ToList();
+			return Active<MonoBehaviour>();
 		}
 
 		static void Awake()
@@ -88,16 +94,16 @@ namespace UnityEngine
 			if (pending.HasValue) Load(pending.Value);
 		}
 
-		static void Send(GameObject target, string message, Collider other)
+		static void Send(GameObject target, string message, params object[] args)
 		{
 			foreach (MonoBehaviour script in target.components.OfType<MonoBehaviour>().ToList())
-				script.Send(message, other);
+				script.Send(message, args);
 		}
 
 		/// <summary>Enter and exit go to both objects when their boxes begin or stop overlapping and either is a trigger.</summary>
 		static void Triggers()
 		{
-			List<Collider> colliders = scene.Where(g => g.active).SelectMany(g => g.components.OfType<Collider>()).ToList();
+			List<Collider> colliders = Active<Collider>();
 			var now = new HashSet<(Collider, Collider)>();
 			for (int i = 0; i < colliders.Count; i++)
 				for (int j = i + 1; j < colliders.Count; j++)
@@ -122,8 +128,7 @@ namespace UnityEngine
 			Camera camera = Camera.main;
 			RaycastHit hit;
 			if (camera != null && Physics.Raycast(camera.ScreenPointToRay(Input.mousePosition), out hit, float.PositiveInfinity))
-				foreach (MonoBehaviour script in hit.collider.gameObject.components.OfType<MonoBehaviour>().ToList())
-					script.Send("OnMouseDown");
+				Send(hit.collider.gameObject, "OnMouseDown");
 		}
 	}
 }

@@ -44,7 +44,7 @@ namespace UnityEngine
 		/// <summary>The components of that type on active objects, in an array of that type.</summary>
 		public static Object[] FindObjectsOfType(System.Type type)
 		{
-			Component[] found = Engine.scene.Where(g => g.active).SelectMany(g => g.components).Where(type.IsInstanceOfType).ToArray();
+			Component[] found = Engine.Active<Component>().Where(type.IsInstanceOfType).ToArray();
 			System.Array array = System.Array.CreateInstance(type, found.Length);
 			System.Array.Copy(found, array, found.Length);
 			return (Object[])array;

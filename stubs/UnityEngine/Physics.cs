@@ -44,7 +44,7 @@ namespace UnityEngine
 		public static bool Raycast(Ray ray, out RaycastHit hitInfo, float distance)
 		{
 			hitInfo = new RaycastHit();
-			var hits = Engine.scene.Where(g => g.active).SelectMany(g => g.components.OfType<Collider>())
+			var hits = Engine.Active<Collider>()
 				.Select(c => new { collider = c, distance = c.Distance(ray) })
 				.Where(h => h.distance.HasValue && h.distance <= distance)
 				.OrderBy(h => h.distance).ToList();
