@@ -46,7 +46,12 @@ public static class Host
 			else if (word[0] == "click" && word.Length == 3) Engine.Frame(none, none, new Vector3(Number(word[1]), Screen.height - Number(word[2]), 0));
 			else if (word[0] == "wait" && word.Length == 2) Frames(Number(word[1]), none, false);
 			else if (word[0] == "show" && word.Length == 1) Show();
-			else Console.WriteLine(usage);
+			else
+			{
+				Console.WriteLine(usage);
+				return;
+			}
+			if (word[0] == "key" || word[0] == "click") Frames(Engine.step, none, false);
 		}
 		catch (FormatException)
 		{

@@ -18,17 +18,14 @@ public class ShowroomTests : Scene
 	public void CarKeysStepThroughTheCarsAndWrap()
 	{
 		Host.Run("key d");
-		Host.Run("wait 0.1");
 		Assert.Equal("2.3", Shown("TopSpeed"));
 		Assert.Equal(0.23f, Object("Cube_TopSpeed").transform.localScale.x, 3);
 		Assert.Equal("6.8", Shown("Acceleration"));
 		Host.Run("key left");
 		Host.Run("key a");
-		Host.Run("wait 0.1");
 		Assert.Equal("4.7", Shown("Acceleration"));
 		Assert.Equal(0.47f, Object("Cube_Acceleration").transform.localScale.x, 3);
 		Host.Run("key right");
-		Host.Run("wait 0.1");
 		Assert.Equal("3.8", Shown("Acceleration"));
 	}
 

@@ -44,7 +44,7 @@ namespace UnityEngine
 	/// </summary>
 	public static class PlayerPrefs
 	{
-		public static string path = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData), "unity-stand-in", "PlayerPrefs.txt");
+		public static string path = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData, System.Environment.SpecialFolderOption.Create), "unity-stand-in", "PlayerPrefs.txt");
 		static string loadedFrom;
 		static Dictionary<string, int> values;
 
