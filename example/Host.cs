@@ -41,17 +41,21 @@ public static class Host
 		if (word.Length == 0) return;
 		try
 		{
-			if (word[0] == "key" && word.Length == 2) Frames(Engine.step, new[] { word[1] }, true);
+			// After a key or a click one more frame runs, as the engine's frames go on.
+			if (word[0] == "key" && word.Length == 2)
+			{
+				Frames(Engine.step, new[] { word[1] }, true);
+				Frames(Engine.step, none, false);
+			}
 			else if (word[0] == "hold" && word.Length == 3) Frames(Number(word[2]), word[1].Split('+'), true);
-			else if (word[0] == "click" && word.Length == 3) Engine.Frame(none, none, new Vector3(Number(word[1]), Screen.height - Number(word[2]), 0));
+			else if (word[0] == "click" && word.Length == 3)
+			{
+				Engine.Frame(none, none, new Vector3(Number(word[1]), Screen.height - Number(word[2]), 0));
+				Frames(Engine.step, none, false);
+			}
 			else if (word[0] == "wait" && word.Length == 2) Frames(Number(word[1]), none, false);
 			else if (word[0] == "show" && word.Length == 1) Show();
-			else
-			{
-				Console.WriteLine(usage);
-				return;
-			}
-			if (word[0] == "key" || word[0] == "click") Frames(Engine.step, none, false);
+			else Console.WriteLine(usage);
 		}
 		catch (FormatException)
 		{

@@ -94,15 +94,7 @@ public static class Scenes
 			cars[i] = Engine.Asset(Make("Car" + i, 0, 0, 0, 2, 1, 4)).transform;
 			Paint(cars[i].gameObject, "Car" + i + "Body");
 		}
-		Exhibition exhibition = Make("DisplaySpot", -5, 0.6f, 0).AddComponent<Exhibition>();
-		exhibition.car00 = cars[0];
-		exhibition.car01 = cars[1];
-		exhibition.car02 = cars[2];
-		exhibition.car03 = cars[3];
-		exhibition.car04 = cars[4];
-		exhibition.car05 = cars[5];
-		exhibition.car06 = cars[6];
-		exhibition.car07 = cars[7];
+		Fill(Make("DisplaySpot", -5, 0.6f, 0).AddComponent<Exhibition>(), cars.Select((car, i) => ("car0" + i, (object)car)).ToArray());
 	}
 
 	/// <summary>

@@ -12,7 +12,6 @@ public class CarSound : MonoBehaviour
 	public int score;
 	public int total_Score;
 
-	private bool drifting;
 	private float driftDistance;
 
 	void Update ()
@@ -21,19 +20,16 @@ public class CarSound : MonoBehaviour
 		// Drift is false while the car touches an obstacle, and the current drift's score is lost.
 		if(!(GetComponent(typeof(check_Collider)) as check_Collider).Drift)
 		{
-			drifting = false;
 			driftDistance = 0;
 			score = 0;
 		}
 		else if(car.turning && System.Math.Abs(car.speed) >= driftSpeed)
 		{
-			drifting = true;
 			driftDistance += System.Math.Abs(car.speed) * Time.deltaTime;
 			score = (int)driftDistance;
 		}
-		else if(drifting)
+		else if(driftDistance > 0)
 		{
-			drifting = false;
 			total_Score += score;
 			driftDistance = 0;
 			score = 0;

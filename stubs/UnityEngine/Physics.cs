@@ -62,7 +62,7 @@ namespace UnityEngine
 		/// <summary>The enabled camera of an active object tagged "MainCamera".</summary>
 		public static Camera main
 		{
-			get { return Engine.scene.Where(g => g.active && g.tag == "MainCamera").Select(g => g.GetComponent<Camera>()).FirstOrDefault(c => c != null && c.enabled); }
+			get { return Engine.Active<Camera>().FirstOrDefault(c => c.tag == "MainCamera" && c.enabled); }
 		}
 
 		/// <summary>
