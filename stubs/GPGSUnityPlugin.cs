@@ -1,12 +1,13 @@
 // Stand-in for the game-services plugin: sign-in and leaderboards are a service and are not
-// rebuilt. It keeps whether the player signed in and the scores submitted to each board, and
-// prints every call.
+// rebuilt. It keeps when sign-in was begun (it completes on a later frame, as the service answers
+// later) and the scores submitted to each board, and prints every call.
 using System.Collections.Generic;
 using System.Linq;
 
 public static class GPGSUnityPlugin
 {
-	public static bool signedIn;
+	/// <summary>The engine's time at which sign-in was begun, or null.</summary>
+	public static float? signInBegun;
 	public static readonly Dictionary<string, List<long>> boards = new Dictionary<string, List<long>>();
 
 	static void Say(string line)
@@ -22,13 +23,15 @@ public static class GPGSUnityPlugin
 
 	public static void BeginUserInitiatedSignIn()
 	{
-		signedIn = true;
-		Say("BeginUserInitiatedSignIn: signed in");
+		if (signInBegun == null) signInBegun = UnityEngine.Time.time;
+		Say("BeginUserInitiatedSignIn: " + (IsSignedIn() ? "signed in" : "signing in"));
 	}
+
+	public static bool IsSignedIn() { return signInBegun < UnityEngine.Time.time; }
 
 	public static void SubmitScore(string leaderboardId, long score)
 	{
-		if (!signedIn)
+		if (!IsSignedIn())
 		{
 			Say("SubmitScore " + leaderboardId + " " + score + " refused: not signed in");
 			return;

@@ -6,7 +6,7 @@ public class MenuTests : Scene
 	[Fact]
 	public void ABestScoreSavedByARaceReachesTheLeaderboardFromTheRaceAndTheMenu()
 	{
-		GPGSUnityPlugin.signedIn = false;
+		GPGSUnityPlugin.signInBegun = null;
 		GPGSUnityPlugin.boards.Clear();
 		Host.Start("Level-01");
 		Host.Run("wait 6.1");
@@ -16,6 +16,8 @@ public class MenuTests : Scene
 		Assert.True(best > 0);
 		Host.Run("click 740 50");
 		Assert.Equal(new[] { best }, GPGSUnityPlugin.boards["YOUR_LEADERBOARD_ID"]);
+		// A new run starts signed out; sign-in completes a frame after the click.
+		GPGSUnityPlugin.signInBegun = null;
 		Host.Start("menu");
 		string printed = Printed(() => Host.Run("click 480 500"));
 		Assert.Equal(new[] { best, best }, GPGSUnityPlugin.boards["YOUR_LEADERBOARD_ID"]);
@@ -34,6 +36,8 @@ public class MenuTests : Scene
 	[Fact]
 	public void TheSocialIconsPrintTheirPagesAddresses()
 	{
+		// A new run starts signed out; sign-in completes a frame after the click.
+		GPGSUnityPlugin.signInBegun = null;
 		Host.Start("menu");
 		string printed = Printed(() =>
 		{
@@ -55,6 +59,7 @@ public class MenuTests : Scene
 		Host.Run("click 900 60");
 		Assert.False(music.isPlaying || motor.isPlaying);
 		Assert.Equal("soundmute", sound.normal.background.name);
+		Assert.Contains(GUI.drawn, control => control.style == "soundStyle(soundmute)" && control.rect.x + control.rect.width <= Screen.width);
 		Host.Run("click 900 60");
 		Assert.True(music.isPlaying && motor.isPlaying);
 		Assert.Equal("sound", sound.normal.background.name);

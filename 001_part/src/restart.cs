@@ -38,7 +38,7 @@ public class restart : MonoBehaviour {
         if (GUI.Button(new Rect(10, 10, 50, 50), string.Empty, restartstyle)) {
             Application.LoadLevel(Application.loadedLevel);
         }
-        if (GUI.Button(new Rect(420, 10, 110, 46), string.Empty, soundStyle)) {
+        if (GUI.Button(new Rect(420, 10, 50, 46), string.Empty, soundStyle)) {
             if (ses == n) {
                 ses = false;
                 soundStyle.normal.background = (Texture2D)soundmute;
