@@ -36,8 +36,6 @@ public class MenuTests : Scene
 	[Fact]
 	public void TheSocialIconsPrintTheirPagesAddresses()
 	{
-		// A new run starts signed out; sign-in completes a frame after the click.
-		GPGSUnityPlugin.signInBegun = null;
 		Host.Start("menu");
 		string printed = Printed(() =>
 		{
