@@ -6,12 +6,11 @@ public class restart : MonoBehaviour {
     public GUIStyle soundStyle;
     public Texture sound;
     public Texture soundmute;
-    public bool ses;
-    AudioSource[] allAudioSources;
     /// <summary>
     /// Serialized, so a value saved in the inspector replaces this default.
     /// </summary>
-    public restart() {ses = true;}
+    public bool ses = true;
+    AudioSource[] allAudioSources;
     public AudioClip arkases;
     public AudioClip motor;
     public virtual void Awake () {
@@ -20,8 +19,7 @@ public class restart : MonoBehaviour {
         allAudioSources = FindObjectsOfType(typeof(AudioSource)) as AudioSource[];
     }
     public virtual void Start () {
-        bool a = true;
-        if (ses == a) {
+        if (ses) {
             // Throws unless the assigned texture is a Texture2D.
             soundStyle.normal.background = (Texture2D)sound;
             audio.loop = true;
@@ -31,7 +29,6 @@ public class restart : MonoBehaviour {
     public virtual void Update () {
     }
     public virtual void OnGUI () {
-        bool n = true;
         // Buttons use a 480x320 layout: at 960x640 everything doubles, so restart is 100x100 at
         // 20,20.
         GUI.matrix = Matrix4x4.TRS(Vector3.zero, Quaternion.identity, new Vector3 (Screen.width / 480.0f, Screen.height / 320.0f, 1));
@@ -39,27 +36,17 @@ public class restart : MonoBehaviour {
             Application.LoadLevel(Application.loadedLevel);
         }
         if (GUI.Button(new Rect(420, 10, 50, 46), string.Empty, soundStyle)) {
-            if (ses == n) {
+            if (ses) {
                 ses = false;
                 soundStyle.normal.background = (Texture2D)soundmute;
-                int a = 0;
-                AudioSource[] i = allAudioSources;
-                int j = ((System.Array)i).Length;
-                while (a < j) {
-                    AudioSource source = i[a];
+                foreach (AudioSource source in allAudioSources) {
                     source.Stop();
-                    a++;
                 }
             } else {
-                int k = 0;
-                AudioSource[] l = allAudioSources;
-                int m = ((System.Array)l).Length;
-                while (k < m) {
-                    AudioSource source = l[k];
+                foreach (AudioSource source in allAudioSources) {
                     // Restarts every captured source from the beginning, including ones that were
                     // silent before muting.
                     source.Play();
-                    k++;
                 }
                 soundStyle.normal.background = (Texture2D)sound;
                 ses = true;
