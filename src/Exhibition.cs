@@ -31,61 +31,53 @@ public class Exhibition : MonoBehaviour
 	{
 
 		{
-			if(CarParameters.carName == 0 && carSwitch == false)
+			if(CarParameters.currentCarNo == 0 && carSwitch == false)
 			{
-			Transform spawnedObject = null;
 			// The car is placed at this object's position and rotation; the returned reference is
 			// not kept.
-			spawnedObject =  (Transform)Instantiate(car00,transform.position,transform.rotation);
+			Instantiate(car00,transform.position,transform.rotation);
 			carSwitch = true;
 			}
 		
-			if(CarParameters.carName == 1 && carSwitch == false)
+			if(CarParameters.currentCarNo == 1 && carSwitch == false)
 			{
-			Transform spawnedObject = null;
-			spawnedObject =  (Transform)Instantiate(car01,transform.position,transform.rotation);
+			Instantiate(car01,transform.position,transform.rotation);
 			carSwitch = true;
 			}
 			
-			if(CarParameters.carName == 2 && carSwitch == false)
+			if(CarParameters.currentCarNo == 2 && carSwitch == false)
 			{
-			Transform spawnedObject = null;
-			spawnedObject =  (Transform)Instantiate(car02,transform.position,transform.rotation);
+			Instantiate(car02,transform.position,transform.rotation);
 			carSwitch = true;
 			}
 			
-			if(CarParameters.carName == 3 && carSwitch == false)
+			if(CarParameters.currentCarNo == 3 && carSwitch == false)
 			{
-			Transform spawnedObject = null;
-			spawnedObject =  (Transform)Instantiate(car03,transform.position,transform.rotation);
+			Instantiate(car03,transform.position,transform.rotation);
 			carSwitch = true;
 			}
 			
-			if(CarParameters.carName == 4 && carSwitch == false)
+			if(CarParameters.currentCarNo == 4 && carSwitch == false)
 			{
-			Transform spawnedObject = null;
-			spawnedObject =  (Transform)Instantiate(car04,transform.position,transform.rotation);
+			Instantiate(car04,transform.position,transform.rotation);
 			carSwitch = true;
 			}
 		
-			if(CarParameters.carName == 5 && carSwitch == false)
+			if(CarParameters.currentCarNo == 5 && carSwitch == false)
 			{
-			Transform spawnedObject = null;
-			spawnedObject =  (Transform)Instantiate(car05,transform.position,transform.rotation);
+			Instantiate(car05,transform.position,transform.rotation);
 			carSwitch = true;
 			}
 			
-			if(CarParameters.carName == 6 && carSwitch == false)
+			if(CarParameters.currentCarNo == 6 && carSwitch == false)
 			{
-			Transform spawnedObject = null;
-			spawnedObject =  (Transform)Instantiate(car06,transform.position,transform.rotation);
+			Instantiate(car06,transform.position,transform.rotation);
 			carSwitch = true;
 			}
 			
-			if(CarParameters.carName == 7 && carSwitch == false)
+			if(CarParameters.currentCarNo == 7 && carSwitch == false)
 			{
-			Transform spawnedObject = null;
-			spawnedObject =  (Transform)Instantiate(car07,transform.position,transform.rotation);
+			Instantiate(car07,transform.position,transform.rotation);
 			carSwitch = true;
 			}
 			
