@@ -11,7 +11,7 @@ public class CarParameters : MonoBehaviour
 	/// Static so Exhibition can read the current car without a reference to this component.
 	/// </summary>
 	[System.NonSerialized]
-	public static int carName;
+	public static int currentCarNo;
 	
 	/// <summary>
 	/// Each array holds six stats in the order top speed, acceleration, handling, strength, weight,
@@ -58,9 +58,9 @@ public class CarParameters : MonoBehaviour
 	/// </summary>
 	void Update ()
 	{
-	// carName is copied before the key checks, so a press shows up in the static value one frame
-	// later.
-	carName = carNo;
+	// currentCarNo is copied before the key checks, so a press shows up in the static value one
+	// frame later.
+	currentCarNo = carNo;
 	
 	// currentCar is replaced by one of the car arrays right after, so this length only matters for
 	// a carNo outside 0..7.

@@ -15,11 +15,11 @@ public class CharacterSelect1 : MonoBehaviour {
 		if(Input.GetMouseButtonUp(0)){
 			// Camera.main must exist (a camera tagged MainCamera), or this line throws on the
 			// first click.
-			Ray mousePos = Camera.main.ScreenPointToRay (Input.mousePosition);
+			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
 			RaycastHit hit;
 			
 			// Cast a ray to check for a character collider
-			if(Physics.Raycast(mousePos, out hit, 100)){
+			if(Physics.Raycast(ray, out hit, 100)){
 				// Call the appropriate function for what character you selected
 				if(hit.collider.name == "Player1"){
 					SelectedCharacter1();
