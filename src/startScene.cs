@@ -20,7 +20,7 @@ public class startScene : MonoBehaviour {
 		if (GUI.Button(new Rect(Screen.width * 0.4f, Screen.height * 0.68f, Screen.width * 0.2f, Screen.height * 0.2f), string.Empty) || signingIn) {
 			
 			// GetInt returns 0 when BestScore was never saved, so 0 gets submitted.
-			long score = System.Convert.ToInt64(PlayerPrefs.GetInt("BestScore"));
+			long score = PlayerPrefs.GetInt("BestScore");
 			
 			// Sign-in finishes later: the click begins it, and the score is submitted and both
 			// leaderboard views shown on the first frame that finds the player signed in.

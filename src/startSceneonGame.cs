@@ -19,7 +19,7 @@ public class startSceneonGame : MonoBehaviour {
 		if (GUI.Button(new Rect(Screen.width * 0.72f, Screen.height * 0.03f, Screen.width * 0.1f, Screen.height * 0.1f), string.Empty) || signingIn) {
 			
 			// A missing BestScore key reads as 0, which is still submitted.
-			long score = System.Convert.ToInt64(PlayerPrefs.GetInt("BestScore"));
+			long score = PlayerPrefs.GetInt("BestScore");
 			
 			// Sign-in finishes later: the click begins it, and the score is submitted and both
 			// leaderboard views shown on the first frame that finds the player signed in.
